@@ -298,6 +298,7 @@ namespace WindowsApplication1
                     ex = exception1;
                     System.Windows.Forms.MessageBox.Show(ex.Message);
                     ProjectData.ClearProjectError();
+                    return;
                 }
 
                 serialPort.ReadTimeout = 3000;

@@ -87,6 +87,28 @@ namespace WindowsApplication1.Tests
         }
 
         [Fact]
+        public void LoadWithoutDeviceShowsTheFailedOpenAndReadsNothing()
+        {
+            int boxes = 0;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
+                    if (open != form)
+                    {
+                        boxes++;
+                        open.Close();
+                        break;
+                    }
+            };
+            timer.Start();
+            form.Button8.PerformClick();
+            timer.Dispose();
+            Assert.Equal(1, boxes);
+            Assert.Empty(form.ListBox1.Items);
+        }
+
+        [Fact]
         public void SendWithoutDeviceThrowsTheFailedOpen()
         {
             Assert.Throws<IOException>(() => form.Button2.PerformClick());
