@@ -10,12 +10,11 @@ namespace WindowsApplication1
         [global::System.Diagnostics.DebuggerNonUserCode()]
         public Form1() : base()
         {
-            global::System.Collections.Generic.List<global::System.WeakReference> a = Form1.__ENCList;
-            global::System.Threading.Monitor.Enter(a);
+            global::System.Threading.Monitor.Enter(Form1.__ENCList);
             try {
                 Form1.__ENCList.Add(new global::System.WeakReference(this));
             } finally {
-                global::System.Threading.Monitor.Exit(a);
+                global::System.Threading.Monitor.Exit(Form1.__ENCList);
             }
 
             // Этот вызов является обязательным для конструктора Windows Form Designer.
@@ -278,24 +277,19 @@ namespace WindowsApplication1
             var serialPort = new System.IO.Ports.SerialPort();
             try
             {
-                System.IO.Ports.SerialPort serialPort2;
-                System.Exception ex;
-                serialPort2 = serialPort;
-                serialPort2.PortName = "COM10";
-                serialPort2.BaudRate = 9600;
-                serialPort2.DataBits = 8;
-                serialPort2.Parity = System.IO.Ports.Parity.None;
-                serialPort2.StopBits = System.IO.Ports.StopBits.One;
-                serialPort2.Handshake = System.IO.Ports.Handshake.None;
-                serialPort2 = null;
+                serialPort.PortName = "COM10";
+                serialPort.BaudRate = 9600;
+                serialPort.DataBits = 8;
+                serialPort.Parity = System.IO.Ports.Parity.None;
+                serialPort.StopBits = System.IO.Ports.StopBits.One;
+                serialPort.Handshake = System.IO.Ports.Handshake.None;
                 try
                 {
                     serialPort.Open();
                 }
-                catch (System.Exception exception1)
+                catch (System.Exception ex)
                 {
-                    ProjectData.SetProjectError(exception1);
-                    ex = exception1;
+                    ProjectData.SetProjectError(ex);
                     System.Windows.Forms.MessageBox.Show(ex.Message);
                     ProjectData.ClearProjectError();
                     return;

@@ -20,12 +20,11 @@ namespace WindowsApplication1.My {
         [global::System.Diagnostics.DebuggerStepThrough()]
         public MyApplication() : 
                 base(global::Microsoft.VisualBasic.ApplicationServices.AuthenticationMode.Windows) {
-            global::System.Collections.Generic.List<global::System.WeakReference> a = MyApplication.__ENCList;
-            global::System.Threading.Monitor.Enter(a);
+            global::System.Threading.Monitor.Enter(MyApplication.__ENCList);
             try {
                 MyApplication.__ENCList.Add(new global::System.WeakReference(this));
             } finally {
-                global::System.Threading.Monitor.Exit(a);
+                global::System.Threading.Monitor.Exit(MyApplication.__ENCList);
             }
             this.IsSingleInstance = false;
             this.EnableVisualStyles = true;

@@ -24,7 +24,7 @@ namespace WindowsApplication1.My.Resources
         {
             get
             {
-                if (object.ReferenceEquals((object)resourceMan, (object)null))
+                if (object.ReferenceEquals(resourceMan, null))
                 {
                     global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("WindowsApplication1.Resources", typeof(Resources).Assembly);
                     resourceMan = temp;
