@@ -272,8 +272,8 @@ namespace WindowsApplication1
 
         public void ReceiveSerialPort()
         {
-            int num;
-            int num2;
+            int bytesToRead;
+            int receivedByte;
             var serialPort = new System.IO.Ports.SerialPort();
             try
             {
@@ -299,13 +299,13 @@ namespace WindowsApplication1
                 int n = 1;
                 do
                 {
-                    num = serialPort.BytesToRead;
-                    if (num != 0)
+                    bytesToRead = serialPort.BytesToRead;
+                    if (bytesToRead != 0)
                     {
                         ListBox1.Items.Add("Buffer");
-                        ListBox1.Items.Add(num);
-                        num2 = serialPort.ReadByte();
-                        ListBox1.Items.Add(num2);
+                        ListBox1.Items.Add(bytesToRead);
+                        receivedByte = serialPort.ReadByte();
+                        ListBox1.Items.Add(receivedByte);
                     }
                     n = checked(n + 1);
                 }
